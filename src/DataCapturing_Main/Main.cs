@@ -1,0 +1,6 @@
+namespace DataCapturing
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}

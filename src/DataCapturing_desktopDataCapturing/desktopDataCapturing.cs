@@ -1,0 +1,6 @@
+namespace DataCapturing
+{
+    public class desktopDataCapturing : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DataCapturing
+{
+    public class webDataCapturing : System.Activities.Activity
+    {
+    }
+}
